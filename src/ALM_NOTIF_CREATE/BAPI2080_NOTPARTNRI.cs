@@ -1,0 +1,73 @@
+namespace SAPInterface.PlantMaintenance.ALM_NOTIF_CREATE
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sap-com:document:sap:rfc:functions")]
+    public class BAPI2080_NOTPARTNRI {
+        
+        private string rEFOBJECTKEYField;
+        
+        private string pARTN_ROLEField;
+        
+        private string pARTN_ROLE_OLDField;
+        
+        private string pARTNERField;
+        
+        private string pARTNER_OLDField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string REFOBJECTKEY {
+            get {
+                return this.rEFOBJECTKEYField;
+            }
+            set {
+                this.rEFOBJECTKEYField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PARTN_ROLE {
+            get {
+                return this.pARTN_ROLEField;
+            }
+            set {
+                this.pARTN_ROLEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PARTN_ROLE_OLD {
+            get {
+                return this.pARTN_ROLE_OLDField;
+            }
+            set {
+                this.pARTN_ROLE_OLDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PARTNER {
+            get {
+                return this.pARTNERField;
+            }
+            set {
+                this.pARTNERField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PARTNER_OLD {
+            get {
+                return this.pARTNER_OLDField;
+            }
+            set {
+                this.pARTNER_OLDField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,221 @@
+namespace SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_MODIFY
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sap-com:document:sap:rfc:functions")]
+    public partial class BAPI2080_NOTTASKI_X
+    {
+        private string tASK_KEYField;
+
+        private string tASK_SORT_NOField;
+
+        private string tASK_TEXTField;
+
+        private string tASK_CODEGRPField;
+
+        private string tASK_CODEField;
+
+        private string pARTN_ROLEField;
+
+        private string pARTNERField;
+
+        private string pLND_START_DATEField;
+
+        private string pLND_START_TIMEField;
+
+        private string pLND_END_DATEField;
+
+        private string pLND_END_TIMEField;
+
+        private string cARRIED_OUT_BYField;
+
+        private string iTEM_SORT_NOField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TASK_KEY
+        {
+            get
+            {
+                return this.tASK_KEYField;
+            }
+            set
+            {
+                this.tASK_KEYField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TASK_SORT_NO
+        {
+            get
+            {
+                return this.tASK_SORT_NOField;
+            }
+            set
+            {
+                this.tASK_SORT_NOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TASK_TEXT
+        {
+            get
+            {
+                return this.tASK_TEXTField;
+            }
+            set
+            {
+                this.tASK_TEXTField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TASK_CODEGRP
+        {
+            get
+            {
+                return this.tASK_CODEGRPField;
+            }
+            set
+            {
+                this.tASK_CODEGRPField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TASK_CODE
+        {
+            get
+            {
+                return this.tASK_CODEField;
+            }
+            set
+            {
+                this.tASK_CODEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PARTN_ROLE
+        {
+            get
+            {
+                return this.pARTN_ROLEField;
+            }
+            set
+            {
+                this.pARTN_ROLEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PARTNER
+        {
+            get
+            {
+                return this.pARTNERField;
+            }
+            set
+            {
+                this.pARTNERField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PLND_START_DATE
+        {
+            get
+            {
+                return this.pLND_START_DATEField;
+            }
+            set
+            {
+                this.pLND_START_DATEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PLND_START_TIME
+        {
+            get
+            {
+                return this.pLND_START_TIMEField;
+            }
+            set
+            {
+                this.pLND_START_TIMEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PLND_END_DATE
+        {
+            get
+            {
+                return this.pLND_END_DATEField;
+            }
+            set
+            {
+                this.pLND_END_DATEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PLND_END_TIME
+        {
+            get
+            {
+                return this.pLND_END_TIMEField;
+            }
+            set
+            {
+                this.pLND_END_TIMEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string CARRIED_OUT_BY
+        {
+            get
+            {
+                return this.cARRIED_OUT_BYField;
+            }
+            set
+            {
+                this.cARRIED_OUT_BYField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ITEM_SORT_NO
+        {
+            get
+            {
+                return this.iTEM_SORT_NOField;
+            }
+            set
+            {
+                this.iTEM_SORT_NOField = value;
+            }
+        }
+    }
+}
