@@ -1,5 +1,6 @@
 namespace SAPInterface.PlantMaintenance.ALM_CONF_CREATE {
     using System.Xml.Serialization;
+    using BAPIRET2 = SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_ADD.BAPIRET2;
 
 
     /// <remarks/>

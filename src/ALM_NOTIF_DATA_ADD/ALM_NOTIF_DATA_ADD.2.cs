@@ -303,6 +303,9 @@ namespace SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_ADD {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void BAPI_ALM_NOTIF_DATA_ADDCompletedEventHandler(object sender, BAPI_ALM_NOTIF_DATA_ADDCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class BAPI_ALM_NOTIF_DATA_ADDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

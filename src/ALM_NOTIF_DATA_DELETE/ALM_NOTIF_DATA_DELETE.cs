@@ -5,6 +5,9 @@ namespace SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_DELETE {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using BAPI2080_NOTACTVI = SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_ADD.BAPI2080_NOTACTVI;
+    using BAPI2080_NOTITEMI = SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_ADD.BAPI2080_NOTITEMI;
+    using BAPIRET2 = SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_ADD.BAPIRET2;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]

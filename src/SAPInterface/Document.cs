@@ -91,6 +91,9 @@ namespace SAPInterface
 				if (ret2 != null)
 					list.Add(ret2.GetType(), ret2);
 			}
+			object documents = Utilities.GetSAPStructure(items, "BAPI_DOC_DRAW");
+			if (documents != null)
+				list.Add(documents.GetType(), documents);
 			return list;
 		}
 

@@ -132,9 +132,7 @@ namespace SAPInterface
 
 		public Dictionary<string, SAPArgumentItem> MGetMaintenanceNotificationList()
 		{
-			// The name passed here differs from the one invoked below, so the argument description
-			// and the call can drift apart.
-			return Utilities.GetArgumentsFromMethod(typeof(BAPI_ALM_ORDERHEAD_GET_LISTService), "BAPI_ALM_ORDERHEAD_GETLIST");
+			return Utilities.GetArgumentsFromMethod(typeof(BAPI_ALM_ORDERHEAD_GET_LISTService), "BAPI_ALM_ORDERHEAD_GET_LIST");
 		}
 		/// <summary>
 		/// Get de maintenance SAP notification list 
@@ -145,10 +143,7 @@ namespace SAPInterface
 			BAPI_ALM_ORDERHEAD_GET_LISTService proxy = new BAPI_ALM_ORDERHEAD_GET_LISTService();
 			proxy.Url = URL;
 			proxy.UseDefaultCredentials = false;
-
-			// These credentials replace the module's own, so the login given to the constructor is
-			// ignored for this call.
-			proxy.Credentials = new NetworkCredential("<SAP_USER>","<SAP_PASSWORD>");
+			proxy.Credentials = Credentials;
 			proxy.PreAuthenticate = false;
 			proxy.EnableDecompression = true;
 			proxy.CookieContainer = CookieContainer;
