@@ -81,8 +81,6 @@ namespace SapStandIn
 		public SapServer(string prefix, string user, string password)
 		{
 			m_listener.Prefixes.Add(prefix);
-			m_listener.AuthenticationSchemes = AuthenticationSchemes.Basic;
-			m_listener.Realm = "SAP";
 			m_user = user;
 			m_password = password;
 			foreach (Type type in typeof(SapServer).Assembly.GetTypes())
@@ -130,8 +128,12 @@ namespace SapStandIn
 
 		private void Answer(HttpListenerContext context)
 		{
-			HttpListenerBasicIdentity identity = context.User == null ? null : context.User.Identity as HttpListenerBasicIdentity;
-			if (identity == null || identity.Name != m_user || identity.Password != m_password)
+			string body;
+			using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+				body = reader.ReadToEnd();
+			context.Response.KeepAlive = false;
+			string logon = context.Request.Headers["Authorization"] ?? "";
+			if (logon != "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(m_user + ":" + m_password)))
 			{
 				context.Response.StatusCode = 401;
 				context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"SAP\"");
@@ -139,9 +141,7 @@ namespace SapStandIn
 				return;
 			}
 
-			XElement bapi;
-			using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-				bapi = XDocument.Load(reader).Root.Element(Soap + "Body").Elements().First();
+			XElement bapi = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
 			string name = bapi.Name.LocalName;
 			if (!m_bapis.ContainsKey(name))
 			{
