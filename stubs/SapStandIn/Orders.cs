@@ -12,22 +12,6 @@ namespace SapStandIn
 		private const string Kind = "ORDER";
 		private const string Operation = "OPERATION";
 
-		// Fields of BAPI_ALM_ORDER_HEADERS_I that BAPI_ALM_ORDER_HEADER_E lacks.
-		private static readonly string[] NotInHeader = { "TECO_REF_DATE", "TECO_REF_TIME", "NOTIF_TYPE", "REFERENCE_ORDER" };
-
-		// Fields of BAPI_ALM_ORDER_OPERATION that BAPI_ALM_ORDER_OPERATION_E lacks.
-		private static readonly string[] NotInOperation = { "SUBCONTRACTING" };
-
-		// Fields of BAPI_ALM_ORDER_HEADERS_I that BAPI_ALM_ORDER_LISTHEAD_RESULT lacks.
-		private static readonly string[] NotInListHead =
-		{
-			"SCENARIO", "FUNCT_LOC", "DEVICEDATA", "LOCATION", "LOC_WK_CTR", "FUNC_AREA", "WBS_ELEM", "PROCESSING_GROUP",
-			"TAXJURCODE", "LOC_COMP_CODE", "LOC_BUS_AREA", "LOC_WBS_ELEM", "STANDORDER", "SETTLORDER", "VERSION",
-			"SCHED_TYPE", "AUTOSCHED", "CAP_REQMTS", "SCHEDULING_EXACT_BREAK_TIMES", "SALES_ORD", "S_ORD_ITEM",
-			"INVEST_PROFILE", "SCALE", "INV_REASON", "ENVIR_INVEST", "RES_ANAL_KEY", "TECO_REF_DATE", "TECO_REF_TIME",
-			"CALID", "KALSN", "NOTIF_TYPE", "REFERENCE_ORDER", "MATERIAL_LONG", "ASSEMBLY_LONG"
-		};
-
 		/// <summary>
 		/// Works through IT_METHODS in order. The orders worked on are copies, keyed by the number
 		/// sent; SAVE gives new ones their final number and makes them all a change.
@@ -155,8 +139,8 @@ namespace SapStandIn
 				call.Error("Order " + number + " does not exist");
 				return;
 			}
-			call.Export("ES_HEADER", Without(order, NotInHeader));
-			call.Fill("ET_OPERATIONS", order.Elements(Operation).Select(operation => Without(operation, NotInOperation)));
+			call.Export("ES_HEADER", Item(order));
+			call.Fill("ET_OPERATIONS", order.Elements(Operation).Select(Item));
 		}
 
 		/// <summary>
@@ -172,7 +156,7 @@ namespace SapStandIn
 				.GroupBy(range => Call.Get(range, "FIELD_NAME").Substring(prefix.Length)).ToList();
 			List<XElement> hits = call.Store.Objects(Kind).Values
 				.Where(order => fields.All(field => Call.Selects(field, Call.Get(order, field.Key), "LOW_VALUE", "HIGH_VALUE"))).ToList();
-			call.Fill("ET_RESULT", hits.Select(order => Without(order, NotInListHead)));
+			call.Fill("ET_RESULT", hits.Select(Item));
 			string count = hits.Count.ToString();
 			call.Export("NAVIGATION_DATA", Call.Row("NUMBER_OF_HITS", count, "FIRST_SHOWN_HIT", hits.Count == 0 ? "0" : "1",
 				"LAST_SHOWN_HIT", count, "ACTUAL_PAGE", "1", "LAST_PAGE", "1"));
@@ -216,12 +200,10 @@ namespace SapStandIn
 				Call.Set(target, flag.Name.LocalName, Call.Get(row, flag.Name.LocalName));
 		}
 
-		/// <summary>A row of an element's fields, without its operations and the fields named.</summary>
-		private static XElement Without(XElement element, string[] names)
+		/// <summary>An order's header fields (or an operation's fields), without its operations.</summary>
+		private static XElement Item(XElement element)
 		{
-			return new XElement("item", element.Elements()
-				.Where(field => field.Name != Operation && !names.Contains(field.Name.LocalName))
-				.Select(field => new XElement(field)));
+			return new XElement("item", element.Elements().Where(field => field.Name != Operation).Select(field => new XElement(field)));
 		}
 	}
 }
