@@ -128,7 +128,7 @@ namespace SapStandIn
 
 		/// <summary>
 		/// SAP's selection ranges: a value is selected when it fits an I row (or there is none)
-		/// and fits no E row. OPTION EQ, NE, CP (with "*" and "+") and BT.
+		/// and fits no E row. OPTION EQ, CP (with "*" and "+") and BT.
 		/// </summary>
 		public static bool Selects(IEnumerable<XElement> ranges, string value, string low = "LOW", string high = "HIGH")
 		{
@@ -143,8 +143,6 @@ namespace SapStandIn
 			string from = Get(range, low);
 			switch (Get(range, "OPTION"))
 			{
-				case "NE":
-					return value != from;
 				case "CP":
 					return Like(value, from);
 				case "BT":
