@@ -64,11 +64,6 @@ namespace SAPInterface
 				if (response != null)
 				{
 					list.Add(response.GetType(), response);
-					// The notification's tables (items, tasks, activities, causes, partners, long
-					// text) at positions zero to five, each of its own type.
-					for (int i = 0; i <= 5; i++)
-						if (items[i] != null)
-							list.Add(items[i].GetType(), items[i]);
 				}
 				// This structure is collected even when the response is null, unlike the outputs
 				// collected in other methods.

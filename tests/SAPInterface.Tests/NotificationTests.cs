@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Xml.Linq;
+using SapStandIn;
 using Xunit;
 using Add = SAPInterface.PlantMaintenance.ALM_NOTIF_DATA_ADD;
 using Create = SAPInterface.PlantMaintenance.ALM_NOTIF_CREATE;
@@ -48,8 +50,7 @@ namespace SAPInterface.Tests
 			Detail.BAPI2080_NOTHDRE header = (Detail.BAPI2080_NOTHDRE)detail[typeof(Detail.BAPI2080_NOTHDRE)];
 			Assert.Equal(new[] { number, "M1", "FL-CHAIN" }, new[] { header.NOTIF_NO, header.NOTIF_TYPE, header.FUNCT_LOC });
 			Assert.Equal("Pump leaks", ((Detail.BAPI2080_NOTHDTXTE)detail[typeof(Detail.BAPI2080_NOTHDTXTE)]).DESCRIPTN);
-			Detail.BAPI2080_NOTITEME item = Assert.Single((Detail.BAPI2080_NOTITEME[])detail[typeof(Detail.BAPI2080_NOTITEME[])]);
-			Assert.Equal(new[] { number, "0001", "Seal" }, new[] { item.NOTIF_NO, item.ITEM_KEY, item.DESCRIPT });
+			Assert.Equal(new[] { "0001 Seal" }, Held(number, "NOTITEM", "ITEM_KEY", "DESCRIPT"));
 		}
 
 		[Fact]
@@ -61,12 +62,10 @@ namespace SAPInterface.Tests
 				"NUMBER", number,
 				"NOTITEM", new[] { new Add.BAPI2080_NOTITEMI { DESCRIPT = "Fan" } },
 				"NOTFULLTXT", new[] { new Add.BAPI2080_NOTFULLTXTI { TEXT_LINE = "Heard at start-up" } }));
-			var detail = Read(number);
 
 			Assert.Equal("Motor hums", ((Add.BAPI2080_NOTHDTXTE)added[typeof(Add.BAPI2080_NOTHDTXTE)]).DESCRIPTN);
-			var items = (Detail.BAPI2080_NOTITEME[])detail[typeof(Detail.BAPI2080_NOTITEME[])];
-			Assert.Equal(new[] { "0001 Bearing", "0002 Fan" }, items.Select(i => i.ITEM_KEY + " " + i.DESCRIPT));
-			Assert.Equal("Heard at start-up", Assert.Single((Detail.BAPI2080_NOTFULLTXTE[])detail[typeof(Detail.BAPI2080_NOTFULLTXTE[])]).TEXT_LINE);
+			Assert.Equal(new[] { "0001 Bearing", "0002 Fan" }, Held(number, "NOTITEM", "ITEM_KEY", "DESCRIPT"));
+			Assert.Equal(new[] { "Heard at start-up" }, Held(number, "NOTLONGTXT", "TEXT_LINE"));
 		}
 
 		[Fact]
@@ -85,7 +84,7 @@ namespace SAPInterface.Tests
 			Modify.BAPI2080_NOTHDRE answered = (Modify.BAPI2080_NOTHDRE)changed[typeof(Modify.BAPI2080_NOTHDRE)];
 			Assert.Equal(new[] { "Valve seized", "3" }, new[] { answered.SHORT_TEXT, answered.PRIORITY });
 			Assert.Equal("Valve seized", ((Detail.BAPI2080_NOTHDTXTE)detail[typeof(Detail.BAPI2080_NOTHDTXTE)]).DESCRIPTN);
-			Assert.Equal("Spindle", Assert.Single((Detail.BAPI2080_NOTITEME[])detail[typeof(Detail.BAPI2080_NOTITEME[])]).DESCRIPT);
+			Assert.Equal(new[] { "0001 Spindle" }, Held(number, "NOTITEM", "ITEM_KEY", "DESCRIPT"));
 		}
 
 		[Fact]
@@ -96,10 +95,9 @@ namespace SAPInterface.Tests
 			var deleted = m_pm.DeleteMaintenanceNotificationData(StandInFixture.Fill(m_pm.MDeleteMaintenanceNotificationData(),
 				"NUMBER", number,
 				"NOTITEM", new[] { new Add.BAPI2080_NOTITEMI { ITEM_KEY = "0001" } }));
-			var detail = Read(number);
 
 			Assert.Empty(deleted);
-			Assert.Equal("Pulley", Assert.Single((Detail.BAPI2080_NOTITEME[])detail[typeof(Detail.BAPI2080_NOTITEME[])]).DESCRIPT);
+			Assert.Equal(new[] { "0002 Pulley" }, Held(number, "NOTITEM", "ITEM_KEY", "DESCRIPT"));
 		}
 
 		[Fact]
@@ -177,6 +175,16 @@ namespace SAPInterface.Tests
 				"NUMBER", ((Create.BAPI2080_NOTHDRE)created[typeof(Create.BAPI2080_NOTHDRE)]).NOTIF_NO));
 			transaction.Commit(StandInFixture.Fill(transaction.MCommit(), "WAIT", "X"));
 			return ((Save.BAPI2080_NOTHDRE)saved[typeof(Save.BAPI2080_NOTHDRE)]).NOTIF_NO;
+		}
+
+		/// <summary>
+		/// The rows of a saved notification's table as the stand-in holds them, as one would look in
+		/// SAP: the fields asked, joined by a space.
+		/// </summary>
+		private IEnumerable<string> Held(string number, string table, params string[] fields)
+		{
+			XElement notification = m_sap.Server.Store.Objects("NOTIF")[number];
+			return notification.Element(table).Elements().Select(row => string.Join(" ", fields.Select(field => Call.Get(row, field))));
 		}
 
 		/// <summary>Reads a notification back, outside any session.</summary>

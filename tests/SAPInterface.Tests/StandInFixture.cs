@@ -16,7 +16,7 @@ namespace SAPInterface.Tests
 		public const string Password = "secret";
 
 		public readonly string Url;
-		private readonly SapServer m_server;
+		public readonly SapServer Server;
 
 		public StandInFixture()
 		{
@@ -24,14 +24,14 @@ namespace SAPInterface.Tests
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			m_server = new SapServer("http://127.0.0.1:" + port + "/", User, Password);
-			m_server.Start();
+			Server = new SapServer("http://127.0.0.1:" + port + "/", User, Password);
+			Server.Start();
 			Url = "http://127.0.0.1:" + port + "/sap/bc/soap/rfc?sap-client=100";
 		}
 
 		public void Dispose()
 		{
-			m_server.Stop();
+			Server.Stop();
 		}
 
 		/// <summary>Fills the named arguments of an M&lt;Method&gt;() description.</summary>
